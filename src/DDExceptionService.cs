@@ -11,10 +11,10 @@ namespace SyteVia.DriverDetective.Client.ExceptionLogging
         {
             IWebProxy proxy = WebRequest.DefaultWebProxy;
 
-            Uri prox = proxy.GetProxy(uri);
+            Uri proxyUri = proxy.GetProxy(uri);
 
 
-            if (uri != prox)
+            if (uri != proxyUri)
             {
                 uri = new Uri(uri.ToString().Replace("https://", "http://"));
             }
